@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -25,17 +26,20 @@ public partial class Placement_Details : System.Web.UI.Page
         // selections.
         if (!IsPostBack)
         {
-            // Order matters here. getsessionname runs before BindClg, so std_code is still empty
-            // when its query is built. get_prev_ctrlid then overwrites std_year and std_dept
-            // wherever those session keys exist.
+            // Order matters here. BindClg finds std_code before getsessionname builds its query
+            // from it. get_prev_ctrlid then overwrites std_year and std_dept wherever those
+            // session keys exist.
             collageinfo();
+            BindClg();
             getsessionname();
             get_prev_ctrlid();
-            BindClg();
             bind_languages();
             bind_physical_challenge();
             bind_sports();
             bind_mothertongue();
+            bind_college();
+            bind_academic();
+            bind_masters();
         }
     }
 
@@ -95,7 +99,7 @@ public partial class Placement_Details : System.Web.UI.Page
     {
         try
         {
-            string std_rcd = "select  DISTINCT  t.Batch_Year as BY,t.degree_code as dd,t.Current_Semester as semest,de.Degree_Code as degreecode,d.Dept_Name as de,D.Dept_Code, c.Course_Name as degree, c.Edu_Level as ed_le from Registration t,Degree de,Department d,course c where t.degree_code=de.Degree_Code and d.Dept_Code=de.Dept_Code and c.course_id=de.course_id  and roll_no<>'" + sqlsafe(std_code) + "'";
+            string std_rcd = "select  DISTINCT  t.Batch_Year as BY,t.degree_code as dd,t.Current_Semester as semest,de.Degree_Code as degreecode,d.Dept_Name as de,D.Dept_Code, c.Course_Name as degree, c.Edu_Level as ed_le from Registration t,Degree de,Department d,course c where t.degree_code=de.Degree_Code and d.Dept_Code=de.Dept_Code and c.course_id=de.course_id  and roll_no='" + sqlsafe(std_code) + "'";
             // Rows[0] is read without a count check. An empty result throws, the catch below
             // swallows it, and the course and department boxes stay blank.
             DataSet ds = da.select_method_wo_parameter(std_rcd, "Text");
@@ -558,243 +562,582 @@ public partial class Placement_Details : System.Web.UI.Page
 
     #endregion
 
-    #region ------------------ layout: resident, sports, language, mother tongue, physical challenge ---------------
+    #region --------------------- college, academic and personal filter lists --------------------
 
     /// <summary>
-    /// These builders assign the page's control fields directly. Each handler attached here is the
-    /// one the server runs on that control's postback.
+    /// Lists every college, with the signed-in college selected. The academic lists are then bound
+    /// for the selected college.
     /// </summary>
-    private CheckBox CreateHeaderCheckBox(string id, EventHandler handler)
+    public void bind_college()
     {
-        CheckBox chk = new CheckBox();
-        chk.ID = id;
-        chk.Attributes.Add("Style", "float: left");
-        // AutoPostBack makes every click post back so the matching handler runs at once.
-        chk.AutoPostBack = true;
-        chk.CheckedChanged += handler;
-        return chk;
+        ddlcollege.DataSource = da.select_method_wo_parameter("select college_code, collname from collinfo order by college_code", "Text");
+        ddlcollege.DataTextField = "collname";
+        ddlcollege.DataValueField = "college_code";
+        ddlcollege.DataBind();
+        if (ddlcollege.Items.FindByValue(Convert.ToString(Session["collegecode"])) != null)
+            ddlcollege.SelectedValue = Convert.ToString(Session["collegecode"]);
     }
 
-    private Label CreateLabel(string id, string text, bool floatLeft)
+    public void bind_academic()
     {
-        Label lbl = new Label();
-        lbl.ID = id;
-        lbl.Text = text;
-        if (floatLeft)
-            lbl.Attributes.Add("Style", "float: left");
-        return lbl;
-    }
-
-    /// <summary>
-    /// Summary boxes start read-only and disabled. Only the matching header checkbox enables them,
-    /// and the text is set only by the callothertext methods.
-    /// </summary>
-    private TextBox CreateSelectTextBox(string id, string cssClass)
-    {
-        TextBox txt = new TextBox();
-        txt.ID = id;
-        txt.CssClass = cssClass;
-        txt.ReadOnly = true;
-        txt.Enabled = false;
-        txt.Text = "-- Select--";
-        return txt;
-    }
-
-    private CheckBox CreateSelectAllCheckBox(string id, EventHandler handler)
-    {
-        CheckBox chk = new CheckBox();
-        chk.ID = id;
-        chk.Text = "Select All";
-        chk.AutoPostBack = true;
-        chk.CheckedChanged += handler;
-        return chk;
-    }
-
-    private CheckBoxList CreateCheckBoxList(string id, EventHandler handler)
-    {
-        CheckBoxList cbl = new CheckBoxList();
-        cbl.ID = id;
-        cbl.AutoPostBack = true;
-        cbl.SelectedIndexChanged += handler;
-        return cbl;
+        bind_list(cbl_stream, "select distinct type as text, type as value from course where college_code=@value order by 1", ddlcollege.SelectedValue);
+        bind_list(cbl_graduation, "select distinct edu_level as text, edu_level as value from course where college_code=@value order by 1", ddlcollege.SelectedValue);
+        bind_list(cbl_batch, "select distinct batch_year as text, batch_year as value from registration where college_code=@value order by 1", ddlcollege.SelectedValue);
+        bind_list(cbl_degree, "select course_name as text, course_id as value from course where college_code=@value order by course_id", ddlcollege.SelectedValue);
+        bind_list(cbl_branch, "select c.course_name || ' - ' || d.dept_name as text, g.degree_code as value from degree g, course c, department d where g.course_id=c.course_id and g.dept_code=d.dept_code and g.college_code=@value order by g.degree_code", ddlcollege.SelectedValue);
+        bind_list(cbl_org_sem, "select distinct current_semester as text, current_semester as value from registration where college_code=@value order by 1", ddlcollege.SelectedValue);
+        bind_list(cbl_sec, "select distinct sections as text, sections as value from registration where college_code=@value and sections is not null order by 1", ddlcollege.SelectedValue);
     }
 
     /// <summary>
-    /// Holds the Select All box above its list. Absolute positioning lets the pop-up overlay the
-    /// rows beneath the textbox instead of pushing them down.
+    /// The personal filters list the master values of their criteria, shown by MasterValue and keyed
+    /// by MasterCode, as the four lists above do.
     /// </summary>
-    private Panel CreateListPanel(string id, int height, CheckBox selectAll, CheckBoxList list)
+    public void bind_masters()
     {
-        Panel pnl = new Panel();
-        pnl.ID = id;
-        pnl.BackColor = System.Drawing.Color.White;
-        pnl.BorderColor = System.Drawing.Color.Black;
-        pnl.BorderStyle = BorderStyle.Solid;
-        pnl.BorderWidth = Unit.Pixel(2);
-        pnl.CssClass = "multxtpanel";
-        pnl.Height = Unit.Pixel(height);
-        pnl.Width = Unit.Pixel(140);
-        pnl.Attributes.Add("Style", "position: absolute;");
-        pnl.Controls.Add(selectAll);
-        pnl.Controls.Add(list);
-        return pnl;
+        bind_list(cbl_mode, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Mode");
+        bind_list(cbl_seat, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-SeatType");
+        bind_list(cbl_type, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Type");
+        bind_list(cbl_religion, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Religion");
+        bind_list(cbl_studtype, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-StudentType");
+        bind_list(cbl_comm, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Community");
+        bind_list(cbl_residency, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Residency");
+        bind_list(cbl_BoardUniv, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Board");
+        bind_list(cbl_state, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-State");
+        bind_list(cbl_reason, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Reason");
+        bind_list(cbl_transport, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Transport");
+        bind_list(cblQuota, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Quota");
+        bind_list(cbl_allotcomm, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Community");
+        bind_list(cbl_typename, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-TypeName");
+        bind_list(cbl_typesize, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-TypeSize");
     }
 
     /// <summary>
-    /// The extender finds its target and pop-up by ID. The strings passed here must equal the IDs
-    /// given to the textbox and panel, or the pop-up never opens.
+    /// Fills a list from a query with one parameter, @value: its first column is the text shown and
+    /// its second the value kept.
     /// </summary>
-    private AjaxControlToolkit.PopupControlExtender CreatePopupExtender(string id, string targetId, string panelId)
+    private void bind_list(CheckBoxList cbl, string sql, object value)
     {
-        AjaxControlToolkit.PopupControlExtender pce = new AjaxControlToolkit.PopupControlExtender();
-        pce.ID = id;
-        pce.TargetControlID = targetId;
-        pce.PopupControlID = panelId;
-        // Opens the list directly under its textbox.
-        pce.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
-        return pce;
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@value", value);
+        DataTable list = da.select_method(sql, parameters, "Text").Tables[0];
+        cbl.DataSource = list;
+        cbl.DataTextField = list.Columns[0].ColumnName;
+        cbl.DataValueField = list.Columns[1].ColumnName;
+        cbl.DataBind();
+    }
+    #endregion
+
+    #region --------------------- filter rules shared by the lists below --------------------
+
+    /// <summary>
+    /// Select All ticks or clears every item of its list, then the summary is rewritten.
+    /// </summary>
+    private void select_all(CheckBox selectAll, CheckBoxList cbl, TextBox txt, string caption)
+    {
+        foreach (ListItem li in cbl.Items)
+            li.Selected = selectAll.Checked;
+        summary_text(cbl, txt, caption);
     }
 
     /// <summary>
-    /// Textbox, pop-up panel and extender share one UpdatePanel. A postback from the list then
-    /// refreshes the summary text through a partial update while the pop-up stays attached.
+    /// Keeps Select All in step with the list: it is ticked only when every item is ticked.
     /// </summary>
-    private UpdatePanel CreateDropDownPanel(string id, TextBox txt, Panel pnl, AjaxControlToolkit.PopupControlExtender pce)
+    private void list_changed(CheckBox selectAll, CheckBoxList cbl, TextBox txt, string caption)
     {
-        UpdatePanel up = new UpdatePanel();
-        up.ID = id;
-        up.ContentTemplateContainer.Controls.Add(txt);
-        up.ContentTemplateContainer.Controls.Add(pnl);
-        up.ContentTemplateContainer.Controls.Add(pce);
-        return up;
-    }
-
-    private HtmlTableCell BuildTdResident1()
-    {
-        // The extender below targets "txt_resident" and "Panel10", so the textbox and panel
-        // returned here must carry exactly those IDs.
-        tdresident1 = new HtmlTableCell("td");
-        tdresident1.ID = "tdresident1";
-        TextBox residentBox = BuildTxtResident();
-        Panel residentPanel = BuildPanel10();
-        PopupControlExtender11 = CreatePopupExtender("PopupControlExtender11", "txt_resident", "Panel10");
-        UpdatePanel13 = CreateDropDownPanel("UpdatePanel13", residentBox, residentPanel, PopupControlExtender11);
-        tdresident1.Controls.Add(UpdatePanel13);
-        return tdresident1;
-    }
-
-    private HtmlTableCell BuildTdSports()
-    {
-        tdsports = new HtmlTableCell("td");
-        tdsports.ID = "tdsports";
-        cb_sports = CreateHeaderCheckBox("cb_sports", cb_sports_CheckedChanged);
-        lbl_sports = CreateLabel("lbl_sports", "Sports", false);
-        tdsports.Controls.Add(cb_sports);
-        tdsports.Controls.Add(lbl_sports);
-        return tdsports;
+        selectAll.Checked = cbl.Items.Cast<ListItem>().All(li => li.Selected);
+        summary_text(cbl, txt, caption);
     }
 
     /// <summary>
-    /// The IDs "txt_sports" and "Panel12" given here are the same strings the extender is pointed
-    /// at.
+    /// "--Select--" when nothing is ticked, otherwise the caption and the count, e.g. "Religion(2)".
     /// </summary>
-    private HtmlTableCell BuildTdSports1()
+    private void summary_text(CheckBoxList cbl, TextBox txt, string caption)
     {
-        tdsports1 = new HtmlTableCell("td");
-        tdsports1.ID = "tdsports1";
-        txt_sports = CreateSelectTextBox("txt_sports", "textbox textbox1 txtheight3");
-        cb_sport = CreateSelectAllCheckBox("cb_sport", cb_sport_checkedchange);
-        cbl_sport = CreateCheckBoxList("cbl_sport", cbl_sport_SelectedIndexChanged);
-        Panel12 = CreateListPanel("Panel12", 160, cb_sport, cbl_sport);
-        PopupControlExtender12 = CreatePopupExtender("PopupControlExtender12", "txt_sports", "Panel12");
-        UpdatePanel14 = CreateDropDownPanel("UpdatePanel14", txt_sports, Panel12, PopupControlExtender12);
-        tdsports1.Controls.Add(UpdatePanel14);
-        return tdsports1;
+        int count = cbl.Items.Cast<ListItem>().Count(li => li.Selected);
+        txt.Text = count == 0 ? "--Select--" : caption + "(" + count + ")";
+    }
+    #endregion
+
+    #region --------------------- mode --------------------
+
+    protected void cb_stutype_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_mode.Enabled = cb_stutype.Checked;
     }
 
-    private HtmlTableCell BuildTdLang()
+    protected void cb_mode_checkedchange(object sender, EventArgs e)
     {
-        tdlang = new HtmlTableCell("td");
-        tdlang.ID = "tdlang";
-        cb_lang = CreateHeaderCheckBox("cb_lang", cb_lang_CheckedChanged);
-        lbl_lang = CreateLabel("lbl_lang", "Language", false);
-        tdlang.Controls.Add(cb_lang);
-        tdlang.Controls.Add(lbl_lang);
-        return tdlang;
+        select_all(cb_mode, cbl_mode, txt_mode, "Mode");
     }
+
+    protected void cbl_mode_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_mode, cbl_mode, txt_mode, "Mode");
+    }
+    #endregion
+
+    #region --------------------- seat type --------------------
+
+    protected void cb_seatchk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_seat.Enabled = cb_seatchk.Checked;
+    }
+
+    protected void cb_seat_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_seat, cbl_seat, txt_seat, "Seat Type");
+    }
+
+    protected void cbl_seat_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_seat, cbl_seat, txt_seat, "Seat Type");
+    }
+    #endregion
+
+    #region --------------------- type --------------------
+
+    protected void cb_typechk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_type.Enabled = cb_typechk.Checked;
+    }
+
+    protected void cb_type_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_type, cbl_type, txt_type, "Type");
+    }
+
+    protected void cbl_type_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_type, cbl_type, txt_type, "Type");
+    }
+    #endregion
+
+    #region --------------------- religion --------------------
+
+    protected void cb_relichk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_religion.Enabled = cb_relichk.Checked;
+    }
+
+    protected void cb_religion_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_religion, cbl_religion, txt_religion, "Religion");
+    }
+
+    protected void cbl_religion_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_religion, cbl_religion, txt_religion, "Religion");
+    }
+    #endregion
+
+    #region --------------------- student type --------------------
+
+    protected void cb_studtypechk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_studtype.Enabled = cb_studtypechk.Checked;
+    }
+
+    protected void cb_studtype_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_studtype, cbl_studtype, txt_studtype, "Student Type");
+    }
+
+    protected void cbl_studtype_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_studtype, cbl_studtype, txt_studtype, "Student Type");
+    }
+    #endregion
+
+    #region --------------------- community --------------------
+
+    protected void cb_commchk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_comm.Enabled = cb_commchk.Checked;
+    }
+
+    protected void cb_comm_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_comm, cbl_comm, txt_comm, "Community");
+    }
+
+    protected void cbl_comm_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_comm, cbl_comm, txt_comm, "Community");
+    }
+    #endregion
+
+    #region --------------------- residency --------------------
+
+    protected void cb_resident_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_resident.Enabled = cb_resident.Checked;
+    }
+
+    protected void cb_residency_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_residency, cbl_residency, txt_resident, "Residency");
+    }
+
+    protected void cbl_residency_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_residency, cbl_residency, txt_resident, "Residency");
+    }
+    #endregion
+
+    #region --------------------- board --------------------
+
+    protected void cb_board_CheckedChanged(object sender, EventArgs e)
+    {
+        txtBoardUniv.Enabled = cb_board.Checked;
+    }
+
+    protected void cb_BoardUniv_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_BoardUniv, cbl_BoardUniv, txtBoardUniv, "Board");
+    }
+
+    protected void cbl_BoardUniv_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_BoardUniv, cbl_BoardUniv, txtBoardUniv, "Board");
+    }
+    #endregion
+
+    #region --------------------- state --------------------
+
+    protected void cb_unistate_CheckedChanged(object sender, EventArgs e)
+    {
+        txtstate.Enabled = cb_state.Checked;
+    }
+
+    protected void cb_state_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_states, cbl_state, txtstate, "State");
+    }
+
+    protected void cbl_state_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_states, cbl_state, txtstate, "State");
+    }
+    #endregion
+
+    #region --------------------- reason --------------------
+
+    protected void cb_Disreaason_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_reason.Enabled = cb_Disreaason.Checked;
+    }
+
+    protected void cb_reason_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_reason, cbl_reason, txt_reason, "Reason");
+    }
+
+    protected void cbl_reason_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_reason, cbl_reason, txt_reason, "Reason");
+    }
+    #endregion
+
+    #region --------------------- gender --------------------
+
+    protected void cb_EnGender_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_gen.Enabled = cb_Gender.Checked;
+    }
+
+    protected void cb_Gender_CheckedChanged(object sender, EventArgs e)
+    {
+        select_all(cb_gen, cbl_gen, txt_gen, "Gender");
+    }
+
+    protected void cbl_gen_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_gen, cbl_gen, txt_gen, "Gender");
+    }
+    #endregion
+
+    #region --------------------- transport --------------------
+
+    protected void cb_trans_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_transport.Enabled = cb_trans.Checked;
+    }
+
+    protected void cb_transport_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_transport, cbl_transport, txt_transport, "Transport");
+    }
+
+    protected void cbl_transport_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_transport, cbl_transport, txt_transport, "Transport");
+    }
+    #endregion
+
+    #region --------------------- quota --------------------
+
+    protected void cb_quota_CheckedChanged(object sender, EventArgs e)
+    {
+        txtQuota.Enabled = cbquotacheck.Checked;
+    }
+
+    protected void cbQuota_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cbQuota, cblQuota, txtQuota, "Quota");
+    }
+
+    protected void cblQuota_SelectedIndexChange(object sender, EventArgs e)
+    {
+        list_changed(cbQuota, cblQuota, txtQuota, "Quota");
+    }
+    #endregion
+
+    #region --------------------- alloted community --------------------
+
+    protected void allotcommchk_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_Allotcomm.Enabled = allotcommchk.Checked;
+    }
+
+    protected void cb_allotcomm_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_allotcomm, cbl_allotcomm, txt_Allotcomm, "Alloted Community");
+    }
+
+    protected void cbl_allotcomm_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_allotcomm, cbl_allotcomm, txt_Allotcomm, "Alloted Community");
+    }
+    #endregion
+
+    #region --------------------- type name --------------------
+
+    protected void chk_typename_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_Typename.Enabled = chk_typename.Checked;
+    }
+
+    protected void cb_typename_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_typename, cbl_typename, txt_Typename, "Type Name");
+    }
+
+    protected void cbl_typename_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_typename, cbl_typename, txt_Typename, "Type Name");
+    }
+    #endregion
+
+    #region --------------------- type size --------------------
+
+    protected void chk_typesizename_CheckedChanged(object sender, EventArgs e)
+    {
+        txt_typesize.Enabled = chk_typesizename.Checked;
+    }
+
+    protected void cb_typesize_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_typesize, cbl_typesize, txt_typesize, "Type Size");
+    }
+
+    protected void cbl_typesize_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_typesize, cbl_typesize, txt_typesize, "Type Size");
+    }
+    #endregion
+
+    #region --------------------- stream --------------------
+
+    protected void cb_stream_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_stream, cbl_stream, txt_stream, "Stream");
+    }
+
+    protected void cbl_stream_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_stream, cbl_stream, txt_stream, "Stream");
+    }
+    #endregion
+
+    #region --------------------- graduation --------------------
+
+    protected void cb_graduation_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_graduation, cbl_graduation, txt_graduation, "Graduation");
+    }
+
+    protected void cbl_graduation_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_graduation, cbl_graduation, txt_graduation, "Graduation");
+    }
+    #endregion
+
+    #region --------------------- batch --------------------
+
+    protected void cb_batch_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_batch, cbl_batch, txt_batch, "Batch");
+    }
+
+    protected void cbl_batch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_batch, cbl_batch, txt_batch, "Batch");
+    }
+    #endregion
+
+    #region --------------------- degree --------------------
+
+    protected void cb_degree_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_degree, cbl_degree, txt_degree, "Degree");
+    }
+
+    protected void cbl_degree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_degree, cbl_degree, txt_degree, "Degree");
+    }
+    #endregion
+
+    #region --------------------- branch --------------------
+
+    protected void cb_branch_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_branch, cbl_branch, txt_branch, "Branch");
+    }
+
+    protected void cbl_branch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_branch, cbl_branch, txt_branch, "Branch");
+    }
+    #endregion
+
+    #region --------------------- semester --------------------
+
+    protected void cb_org_sem_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_org_sem, cbl_org_sem, txt_org_sem, "Semester");
+    }
+
+    protected void cbl_org_sem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_org_sem, cbl_org_sem, txt_org_sem, "Semester");
+    }
+    #endregion
+
+    #region --------------------- section --------------------
+
+    protected void cb_sec_checkedchange(object sender, EventArgs e)
+    {
+        select_all(cb_sec, cbl_sec, txt_sec, "Section");
+    }
+
+    protected void cbl_sec_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        list_changed(cb_sec, cbl_sec, txt_sec, "Section");
+    }
+    #endregion
+
+    #region --------------------- status --------------------
 
     /// <summary>
-    /// Panel13 is taller (250 px) than the sports panel (160 px) to fit the longer list.
+    /// The discontinue-reason filter shows only while Discontinued is chosen.
     /// </summary>
-    private HtmlTableCell BuildTdLang1()
+    protected void ddl_status_SelectedIndexChanged(object sender, EventArgs e)
     {
-        tdlang1 = new HtmlTableCell("td");
-        tdlang1.ID = "tdlang1";
-        txt_lang = CreateSelectTextBox("txt_lang", "textbox textbox1 txtheight3");
-        cb_language = CreateSelectAllCheckBox("cb_language", cb_language_checkedchange);
-        cbl_language = CreateCheckBoxList("cbl_language", cbl_language_SelectedIndexChanged);
-        Panel13 = CreateListPanel("Panel13", 250, cb_language, cbl_language);
-        PopupControlExtender13 = CreatePopupExtender("PopupControlExtender13", "txt_lang", "Panel13");
-        UpdatePanel15 = CreateDropDownPanel("UpdatePanel15", txt_lang, Panel13, PopupControlExtender13);
-        tdlang1.Controls.Add(UpdatePanel15);
-        return tdlang1;
+        tdcbdisreason.Visible = ddl_status.SelectedValue == "Discontinued";
+        tddisreason.Visible = tdcbdisreason.Visible;
+    }
+    #endregion
+
+    #region --------------------- report, column order, export and print --------------------
+
+    protected void btndetailgo_Click(object sender, EventArgs e)
+    {
     }
 
-    private HtmlTableCell BuildTdMothertng()
+    protected void btn_errorclose_Click(object sender, EventArgs e)
     {
-        tdmothertng = new HtmlTableCell("td");
-        // Label and dropdown share one cell here, while sports and language use two cells each.
-        // ColSpan 2 keeps the row widths aligned.
-        tdmothertng.ColSpan = 2;
-        tdmothertng.ID = "tdmothertng";
-        cb_mothertng = CreateHeaderCheckBox("cb_mothertng", cb_mothertng_CheckedChanged);
-        lbl_mothertng = CreateLabel("lbl_mothertng", "MotherTongue", true);
-        txt_mothertng = CreateSelectTextBox("txt_mothertng", "textbox textbox1 txtheight2");
-        // A fixed width overrides the txtheight2 class so the box fits beside the floated label.
-        txt_mothertng.Width = Unit.Pixel(130);
-        cb_mothertongue = CreateSelectAllCheckBox("cb_mothertongue", cb_mothertongue_checkedchange);
-        cbl_mothertongue = CreateCheckBoxList("cbl_mothertongue", cbl_mothertongue_SelectedIndexChanged);
-        Panel14 = CreateListPanel("Panel14", 250, cb_mothertongue, cbl_mothertongue);
-        PopupControlExtender14 = CreatePopupExtender("PopupControlExtender14", "txt_mothertng", "Panel14");
-        UpdatePanel16 = CreateDropDownPanel("UpdatePanel16", txt_mothertng, Panel14, PopupControlExtender14);
-        tdmothertng.Controls.Add(cb_mothertng);
-        tdmothertng.Controls.Add(lbl_mothertng);
-        tdmothertng.Controls.Add(UpdatePanel16);
-        return tdmothertng;
     }
 
-    private CheckBox BuildCbPhychallange()
+    protected void without_CheckedChanged(object sender, EventArgs e)
     {
-        cb_phychallange = CreateHeaderCheckBox("cb_phychallange", cb_phychallange_CheckedChanged);
-        return cb_phychallange;
     }
 
-    private Label BuildLblPhychallange()
+    protected void ddrtosem_selected(object sender, EventArgs e)
     {
-        lbl_phychallange = CreateLabel("lbl_phychallange", "PhysicalChallange", true);
-        return lbl_phychallange;
     }
 
-    private TextBox BuildTxtPhychallage()
+    protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
     {
-        txt_phychallage = CreateSelectTextBox("txt_phychallage", "textbox textbox1 txtheight3");
-        // Floated left so the textbox sits on the same line as the floated label.
-        txt_phychallage.Attributes.Add("Style", "float: left");
-        txt_phychallage.Width = Unit.Pixel(115);
-        return txt_phychallage;
     }
 
-    private CheckBox BuildCbPhychlg()
+    protected void btnMvOneRt_Click(object sender, EventArgs e)
     {
-        cb_phychlg = CreateSelectAllCheckBox("cb_phychlg", cb_phychlg_checkedchange);
-        return cb_phychlg;
     }
 
-    private CheckBoxList BuildCblPhychlg()
+    protected void btnMvTwoRt_Click(object sender, EventArgs e)
     {
-        cbl_phychlg = CreateCheckBoxList("cbl_phychlg", cbl_phychlg_SelectedIndexChanged);
-        return cbl_phychlg;
     }
 
+    protected void btnMvOneLt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMvTwoLt_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_addtype_OnClick(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndescpopadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndescpopexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_deltype_OnClick(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnok_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnclose_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnExcelNew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtexcelname_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintmasterNew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_printmaster_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void imgbtn_all_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+    }
     #endregion
 }

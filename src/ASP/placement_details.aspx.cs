@@ -1,6 +1,34 @@
 namespace ASP {
     
-    public partial class studentmod_placement_details_aspx : global::Placement_Details, System.Web.IHttpHandler {
+    public partial class studentmod_placement_details_aspx : global::Placement_Details, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public studentmod_placement_details_aspx() {
+            string[] dependencies;
+            ((global::Placement_Details)(this)).AppRelativeVirtualPath = "~/StudentMod/placement_details.aspx";
+            if ((global::ASP.studentmod_placement_details_aspx.@__initialized == false)) {
+                global::ASP.studentmod_placement_details_aspx.@__stringResource = this.ReadStringResource();
+                dependencies = new string[0];
+                global::ASP.studentmod_placement_details_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.studentmod_placement_details_aspx.@__initialized = true;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the head region: the page's styles and the ClearPrint() and ClearPrint1() scripts,
+        /// all from the string resource.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 2276, true));
+        }
         
         /// <summary>
         /// Builds the main content region. Each control and literal is appended in order, and that
@@ -14,6 +42,21 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" \r\n   <div>\r\n        "));
             System.Web.UI.ScriptManager @__ctrl1 = this.__BuildControlScriptManager1();
             __parser.AddParsedSubObject(@__ctrl1);
+            // The college, its pincode, and the signed-in student's course and department, which
+            // Page_Load writes, head the page.
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <center>\r\n            "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_collgname());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" - "));
+            __parser.AddParsedSubObject(this.__BuildControllbl_pincode());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<br />\r\n            Course "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_dept());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            Department "));
+            __parser.AddParsedSubObject(this.__BuildControltxt_sem());
+            __parser.AddParsedSubObject(this.__BuildControlhiddenbatch_year());
+            __parser.AddParsedSubObject(this.__BuildControlhiddenbranch());
+            __parser.AddParsedSubObject(this.__BuildControlhiddendegree_code());
+            __parser.AddParsedSubObject(this.__BuildControlhiddenbranch_code());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </center>"));
             // Appends a literal taken from the page's string resource by offset and length. It
             // depends on the resource pointer that FrameworkInitialize sets before this region is
             // built.
