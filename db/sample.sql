@@ -35,3 +35,6 @@ insert into registration values
   ('R006', 'Farah', 'C01', 2023, 102, 5, 'A', 'Studying', 7.80, 1, 1, 5, 6, 8, 10, 13, 15, 17, 19, 21, 24, 27, 28, null, 33, 34, 21, 37, 39),
   ('R007', 'Gokul', 'C02', 2023, 301, 5, 'A', 'Studying', 8.00, 0, 1, 4, 6, 8, 10, 12, 14, 16, 19, 21, 24, 26, 28, null, 32, 34, 21, 36, 38);
 insert into arrear_details values ('R002', 3, true), ('R002', 4, false), ('R005', 2, true), ('R006', 1, true);
+-- Report types and their saved column orders; the second has none saved yet.
+insert into co_mastervalues (mastercode, mastercriteria, mastervalue) values (40, 'Placement-ReportType', 'Placement List'), (41, 'Placement-ReportType', 'Contact List');
+insert into placement_columnorder values (40, 'Roll No,Student Name,Branch,CGPA');

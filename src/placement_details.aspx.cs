@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -40,6 +41,8 @@ public partial class Placement_Details : System.Web.UI.Page
             bind_college();
             bind_academic();
             bind_masters();
+            bind_reportoptions();
+            bind_reporttypes();
         }
     }
 
@@ -1050,22 +1053,246 @@ public partial class Placement_Details : System.Web.UI.Page
     }
     #endregion
 
-    #region --------------------- report, column order, export and print --------------------
+    #region --------------------- report --------------------
 
-    protected void btndetailgo_Click(object sender, EventArgs e)
+    /// <summary>
+    /// The report's fixed column list: each heading and the field behind it. Code-valued fields
+    /// show their MasterValue.
+    /// </summary>
+    public static readonly string[][] reportcolumns = {
+        new[] { "Roll No", "r.roll_no" }, new[] { "Student Name", "r.stud_name" }, new[] { "Batch", "r.batch_year" },
+        new[] { "Degree", "c.course_name" }, new[] { "Branch", "d.dept_name" }, new[] { "Semester", "r.current_semester" },
+        new[] { "Section", "r.sections" }, new[] { "Status", "r.status" }, new[] { "CGPA", "r.cgpa" },
+        new[] { "Gender", "case r.sex when 0 then 'Male' when 1 then 'Female' end" },
+        new[] { "Language", "language" }, new[] { "Sports", "sports" }, new[] { "Physical Challenge", "physical_challenge" },
+        new[] { "Mother Tongue", "mothertongue" }, new[] { "Mode", "mode" }, new[] { "Seat Type", "seattype" },
+        new[] { "Type", "type" }, new[] { "Religion", "religion" }, new[] { "Student Type", "studtype" },
+        new[] { "Community", "community" }, new[] { "Residency", "residency" }, new[] { "Board", "board" },
+        new[] { "State", "state" }, new[] { "Reason", "reason" }, new[] { "Transport", "transport" },
+        new[] { "Quota", "quota" }, new[] { "Alloted Community", "allot_community" }, new[] { "Type Name", "typename" },
+        new[] { "Type Size", "typesize" } };
+
+    /// <summary>
+    /// The SQL that shows a report column under its heading.
+    /// </summary>
+    private static string column_sql(string[] column)
     {
+        string field = column[1].Contains(".") || column[1].Contains(" ") ? column[1] : "(select MasterValue from CO_MasterValues where MasterCode=r." + column[1] + ")";
+        return field + " as \"" + column[0] + "\"";
+    }
+
+    /// <summary>
+    /// The semesters 1 to 8 of the arrear range, and the CGPA comparisons.
+    /// </summary>
+    public void bind_reportoptions()
+    {
+        for (int sem = 1; sem <= 8; sem++)
+        {
+            ddrsem.Items.Add(sem.ToString());
+            ddrtosem.Items.Add(sem.ToString());
+        }
+        ddrtosem.SelectedValue = "8";
+        drbless.Items.Add("Between");
+        drbless.Items.Add("Less Than");
+        drbless.Items.Add("Greater Than");
+    }
+
+    /// <summary>
+    /// Without Arear shows the semester range, With Arear the kinds of arrear.
+    /// </summary>
+    protected void without_CheckedChanged(object sender, EventArgs e)
+    {
+        noarrear.Visible = rdb_cumm.Checked;
+        arrear.Visible = rdb_detail.Checked;
+    }
+
+    /// <summary>
+    /// Keeps From Sem not above To Sem: the list that was not changed follows the one that was.
+    /// </summary>
+    protected void ddrtosem_selected(object sender, EventArgs e)
+    {
+        if (Convert.ToInt32(ddrsem.SelectedValue) > Convert.ToInt32(ddrtosem.SelectedValue))
+        {
+            if (sender == ddrsem)
+                ddrtosem.SelectedValue = ddrsem.SelectedValue;
+            else
+                ddrsem.SelectedValue = ddrtosem.SelectedValue;
+        }
+    }
+
+    /// <summary>
+    /// Shows the alert pop-up with its message.
+    /// </summary>
+    private void alert(string message)
+    {
+        lbl_alert.Text = message;
+        imgdiv2.Visible = true;
     }
 
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
+        imgdiv2.Visible = false;
     }
 
-    protected void without_CheckedChanged(object sender, EventArgs e)
+    /// <summary>
+    /// Restricts the report to the ticked items of a list, when the filter applies and an item is
+    /// ticked. Each value is a parameter.
+    /// </summary>
+    private void add_filter(List<string> where, Dictionary<string, object> parameters, bool applies, CheckBoxList cbl, string field)
     {
+        List<string> names = new List<string>();
+        foreach (ListItem li in cbl.Items)
+        {
+            if (applies && li.Selected)
+            {
+                names.Add("@p" + parameters.Count);
+                parameters.Add(names[names.Count - 1], li.Value);
+            }
+        }
+        if (names.Count > 0)
+            where.Add("cast(" + field + " as varchar) in (" + string.Join(",", names) + ")");
     }
 
-    protected void ddrtosem_selected(object sender, EventArgs e)
+    /// <summary>
+    /// Reads a CGPA box: trimmed, then parsed. An entry that does not parse gives null.
+    /// </summary>
+    private static decimal? cgpa_value(TextBox txt)
     {
+        decimal value;
+        return decimal.TryParse(txt.Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : (decimal?)null;
+    }
+
+    /// <summary>
+    /// Runs the report: the students of the chosen college that match every applied filter, with
+    /// the columns saved for the chosen report type, in that order.
+    /// </summary>
+    protected void btndetailgo_Click(object sender, EventArgs e)
+    {
+        gview.Visible = false;
+        rptprint.Visible = false;
+        div_report.Visible = false;
+        lbl_norec.Visible = false;
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@type", Convert.ToInt32("0" + ddl_colord.SelectedValue));
+        DataTable order = da.select_method("select column_order from placement_columnorder where report_type=@type", parameters, "Text").Tables[0];
+        List<string> columns = new List<string>();
+        foreach (string heading in (order.Rows.Count > 0 ? Convert.ToString(order.Rows[0][0]) : "").Split(','))
+        {
+            string[] column = reportcolumns.FirstOrDefault(c => c[0] == heading);
+            if (column != null)
+                columns.Add(column_sql(column));
+        }
+        if (columns.Count == 0)
+        {
+            alert("Please Set The Column Order For This Report Type");
+            return;
+        }
+        parameters.Clear();
+        List<string> where = new List<string>();
+        where.Add("r.college_code=@college");
+        parameters.Add("@college", ddlcollege.SelectedValue);
+        where.Add("r.status=@status");
+        parameters.Add("@status", ddl_status.SelectedValue);
+        add_filter(where, parameters, true, cbl_stream, "c.type");
+        add_filter(where, parameters, true, cbl_graduation, "c.edu_level");
+        add_filter(where, parameters, true, cbl_batch, "r.batch_year");
+        add_filter(where, parameters, true, cbl_degree, "c.course_id");
+        add_filter(where, parameters, true, cbl_branch, "r.degree_code");
+        add_filter(where, parameters, true, cbl_org_sem, "r.current_semester");
+        add_filter(where, parameters, true, cbl_sec, "r.sections");
+        add_filter(where, parameters, cb_stutype.Checked, cbl_mode, "r.mode");
+        add_filter(where, parameters, cb_seatchk.Checked, cbl_seat, "r.seattype");
+        add_filter(where, parameters, cb_typechk.Checked, cbl_type, "r.type");
+        add_filter(where, parameters, cb_relichk.Checked, cbl_religion, "r.religion");
+        add_filter(where, parameters, cb_studtypechk.Checked, cbl_studtype, "r.studtype");
+        add_filter(where, parameters, cb_commchk.Checked, cbl_comm, "r.community");
+        add_filter(where, parameters, cb_resident.Checked, cbl_residency, "r.residency");
+        add_filter(where, parameters, cb_sports.Checked, cbl_sport, "r.sports");
+        add_filter(where, parameters, cb_lang.Checked, cbl_language, "r.language");
+        add_filter(where, parameters, cb_mothertng.Checked, cbl_mothertongue, "r.mothertongue");
+        add_filter(where, parameters, cb_phychallange.Checked, cbl_phychlg, "r.physical_challenge");
+        add_filter(where, parameters, cb_trans.Checked, cbl_transport, "r.transport");
+        add_filter(where, parameters, cb_Gender.Checked, cbl_gen, "r.sex");
+        add_filter(where, parameters, cb_board.Checked, cbl_BoardUniv, "r.board");
+        add_filter(where, parameters, cb_state.Checked, cbl_state, "r.state");
+        add_filter(where, parameters, cb_Disreaason.Checked, cbl_reason, "r.reason");
+        add_filter(where, parameters, cbquotacheck.Checked, cblQuota, "r.quota");
+        add_filter(where, parameters, allotcommchk.Checked, cbl_allotcomm, "r.allot_community");
+        add_filter(where, parameters, chk_typename.Checked, cbl_typename, "r.typename");
+        add_filter(where, parameters, chk_typesizename.Checked, cbl_typesize, "r.typesize");
+        if (Txtrange.Text.Trim().Length > 0)
+        {
+            decimal? from = cgpa_value(Txtrange), to = cgpa_value(Txtto);
+            if (from == null || (drbless.SelectedValue == "Between" && to == null))
+            {
+                alert("Please Enter A Valid CGPA");
+                return;
+            }
+            parameters.Add("@cgpafrom", from.Value);
+            if (drbless.SelectedValue == "Between")
+            {
+                where.Add("r.cgpa between @cgpafrom and @cgpato");
+                parameters.Add("@cgpato", to.Value);
+            }
+            else
+                where.Add(drbless.SelectedValue == "Less Than" ? "r.cgpa < @cgpafrom" : "r.cgpa > @cgpafrom");
+        }
+        string arrears = "from arrear_details a where a.roll_no=r.roll_no";
+        if (rdb_cumm.Checked)
+        {
+            where.Add("not exists (select 1 " + arrears + " and a.semester between @fromsem and @tosem)");
+            parameters.Add("@fromsem", Convert.ToInt32(ddrsem.SelectedValue));
+            parameters.Add("@tosem", Convert.ToInt32(ddrtosem.SelectedValue));
+        }
+        else
+        {
+            List<string> kinds = new List<string>();
+            if (chksingle.Checked)
+                kinds.Add("(select count(*) " + arrears + ") = 1");
+            if (chkmulti.Checked)
+                kinds.Add("(select count(*) " + arrears + ") > 1");
+            if (chkstill.Checked)
+                kinds.Add("exists (select 1 " + arrears + " and not a.cleared)");
+            where.Add(kinds.Count > 0 ? "(" + string.Join(" or ", kinds) + ")" : "exists (select 1 " + arrears + ")");
+            columns.Add("(select count(*) " + arrears + ") as \"Arrears\"");
+        }
+        string sql = "select " + string.Join(", ", columns) + " from registration r join degree g on g.degree_code=r.degree_code"
+            + " join course c on c.course_id=g.course_id join department d on d.dept_code=g.dept_code where "
+            + string.Join(" and ", where) + " order by r.roll_no";
+        DataTable report = da.select_method(sql, parameters, "Text").Tables[0];
+        if (report.Rows.Count == 0)
+        {
+            lbl_norec.Text = "No Records Found";
+            lbl_norec.Visible = true;
+            return;
+        }
+        gview.DataSource = report;
+        gview.ShowHeader = true;
+        gview.DataBind();
+        gview.Visible = true;
+        rptprint.Visible = rdb_cumm.Checked;
+        btnprintmaster.Visible = rdb_cumm.Checked;
+        div_report.Visible = rdb_detail.Checked;
+    }
+    #endregion
+
+    #region --------------------- column order and report types --------------------
+
+    /// <summary>
+    /// The report types, listed beside Go and in the column order pop-up.
+    /// </summary>
+    public void bind_reporttypes()
+    {
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@criteria", "Placement-ReportType");
+        DataSet types = da.select_method("select MasterCode, MasterValue from CO_MasterValues where MasterCriteria=@criteria order by MasterCode", parameters, "Text");
+        foreach (DropDownList ddl in new[] { ddl_colord, ddl_coltypeadd })
+        {
+            ddl.DataSource = types;
+            ddl.DataTextField = "MasterValue";
+            ddl.DataValueField = "MasterCode";
+            ddl.DataBind();
+        }
     }
 
     protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)

@@ -71,6 +71,18 @@ class Page:
             fields[PREFIX + button] = 'x'
         return self.load(self.open(PAGE, fields))
 
+    def grid(self):
+        """The report grid's heading and rows, or None when no grid is shown."""
+        m = re.search(r'<table[^>]*id="ctl00_MainContent_gview".*?</table>', self.text, re.S)
+        if not m:
+            return None
+        rows = [re.findall(r'<t[hd][^>]*>(.*?)</t[hd]>', row, re.S) for row in re.findall(r'<tr[^>]*>(.*?)</tr>', m.group(0), re.S)]
+        return rows[0], [row for row in rows[1:]]
+
+    def roll_nos(self):
+        grid = self.grid()
+        return [row[0] for row in grid[1]] if grid else []
+
     def value(self, name):
         return self.fields.get(PREFIX + name)
 
