@@ -1295,49 +1295,165 @@ public partial class Placement_Details : System.Web.UI.Page
         }
     }
 
+    /// <summary>
+    /// Loads the saved column order of the type chosen in the pop-up: lb_column1 holds its columns in
+    /// order, lb_selectcolumn the others.
+    /// </summary>
+    private void load_columnorder()
+    {
+        lb_column1.Items.Clear();
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@type", Convert.ToInt32("0" + ddl_coltypeadd.SelectedValue));
+        DataTable order = da.select_method("select column_order from placement_columnorder where report_type=@type", parameters, "Text").Tables[0];
+        foreach (string heading in (order.Rows.Count > 0 ? Convert.ToString(order.Rows[0][0]) : "").Split(','))
+        {
+            if (reportcolumns.Any(c => c[0] == heading))
+                lb_column1.Items.Add(heading);
+        }
+        fill_selectcolumn();
+    }
+
+    /// <summary>
+    /// lb_selectcolumn lists the columns that lb_column1 does not hold, in the fixed order.
+    /// </summary>
+    private void fill_selectcolumn()
+    {
+        lb_selectcolumn.Items.Clear();
+        foreach (string[] column in reportcolumns)
+        {
+            if (lb_column1.Items.FindByText(column[0]) == null)
+                lb_selectcolumn.Items.Add(column[0]);
+        }
+    }
+
+    protected void imgbtn_all_Click(object sender, ImageClickEventArgs e)
+    {
+        load_columnorder();
+        lblalerterr.Visible = false;
+        poppernew.Visible = true;
+    }
+
     protected void ddl_coltypeadd_SelectedIndexChanged(object sender, EventArgs e)
     {
+        load_columnorder();
     }
 
     protected void btnMvOneRt_Click(object sender, EventArgs e)
     {
+        foreach (ListItem li in lb_selectcolumn.Items)
+        {
+            if (li.Selected)
+                lb_column1.Items.Add(li.Text);
+        }
+        fill_selectcolumn();
     }
 
     protected void btnMvTwoRt_Click(object sender, EventArgs e)
     {
+        foreach (ListItem li in lb_selectcolumn.Items)
+            lb_column1.Items.Add(li.Text);
+        fill_selectcolumn();
     }
 
     protected void btnMvOneLt_Click(object sender, EventArgs e)
     {
+        foreach (ListItem li in lb_column1.Items.Cast<ListItem>().Where(li => li.Selected).ToList())
+            lb_column1.Items.Remove(li);
+        fill_selectcolumn();
     }
 
     protected void btnMvTwoLt_Click(object sender, EventArgs e)
     {
+        lb_column1.Items.Clear();
+        fill_selectcolumn();
     }
 
     protected void btn_addtype_OnClick(object sender, EventArgs e)
     {
-    }
-
-    protected void btndescpopadd_Click(object sender, EventArgs e)
-    {
+        txt_description11.Text = "";
+        panel_description11.Visible = true;
+        imgdiv33.Visible = true;
     }
 
     protected void btndescpopexit_Click(object sender, EventArgs e)
     {
+        imgdiv33.Visible = false;
     }
 
+    /// <summary>
+    /// Saves a new report type named by the description box and selects it in both lists.
+    /// </summary>
+    protected void btndescpopadd_Click(object sender, EventArgs e)
+    {
+        string name = txt_description11.Text.Trim();
+        if (name.Length == 0)
+        {
+            lblalerterr.Text = "Please Enter The Report Type";
+            lblalerterr.Visible = true;
+            return;
+        }
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@criteria", "Placement-ReportType");
+        parameters.Add("@name", name);
+        string code = Convert.ToString(da.select_method("insert into CO_MasterValues (MasterCriteria, MasterValue) values (@criteria, @name) returning MasterCode", parameters, "Text").Tables[0].Rows[0][0]);
+        bind_reporttypes();
+        ddl_coltypeadd.SelectedValue = code;
+        ddl_colord.SelectedValue = code;
+        load_columnorder();
+        lblalerterr.Visible = false;
+        imgdiv33.Visible = false;
+    }
+
+    /// <summary>
+    /// Deletes the selected report type and its saved column order.
+    /// </summary>
     protected void btn_deltype_OnClick(object sender, EventArgs e)
     {
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@type", Convert.ToInt32("0" + ddl_coltypeadd.SelectedValue));
+        parameters.Add("@criteria", "Placement-ReportType");
+        da.update_method("delete from placement_columnorder where report_type=@type", parameters, "Text");
+        da.update_method("delete from CO_MasterValues where MasterCode=@type and MasterCriteria=@criteria", parameters, "Text");
+        bind_reporttypes();
+        load_columnorder();
     }
 
+    /// <summary>
+    /// Saves lb_column1's order for the selected report type and closes the pop-up.
+    /// </summary>
     protected void btnok_click(object sender, EventArgs e)
     {
+        lblalerterr.Visible = true;
+        if (ddl_coltypeadd.SelectedValue == "")
+        {
+            lblalerterr.Text = "Please Select The Report Type";
+            return;
+        }
+        if (lb_column1.Items.Count == 0)
+        {
+            lblalerterr.Text = "Please Select Atleast One Column";
+            return;
+        }
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@type", Convert.ToInt32(ddl_coltypeadd.SelectedValue));
+        parameters.Add("@order", string.Join(",", lb_column1.Items.Cast<ListItem>().Select(li => li.Text)));
+        da.update_method("insert into placement_columnorder (report_type, column_order) values (@type, @order) on conflict (report_type) do update set column_order=excluded.column_order", parameters, "Text");
+        lblalerterr.Visible = false;
+        poppernew.Visible = false;
     }
 
     protected void btnclose_click(object sender, EventArgs e)
     {
+        poppernew.Visible = false;
     }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+        poppernew.Visible = false;
+    }
+    #endregion
+
+    #region --------------------- export and print --------------------
 
     protected void btnExcelNew_Click(object sender, EventArgs e)
     {
@@ -1356,14 +1472,6 @@ public partial class Placement_Details : System.Web.UI.Page
     }
 
     protected void btn_printmaster_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void imgbtn_all_Click(object sender, ImageClickEventArgs e)
-    {
-    }
-
-    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
     }
     #endregion

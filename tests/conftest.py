@@ -2,7 +2,9 @@
 browser does (the form's fields, with __EVENTTARGET naming the control that posted)."""
 import html.parser
 import http.cookiejar
+import os
 import re
+import subprocess
 import urllib.parse
 import urllib.request
 
@@ -18,7 +20,7 @@ class Form(html.parser.HTMLParser):
 
     def __init__(self, text):
         super().__init__()
-        self.fields, self.select, self.options = {}, None, []
+        self.fields, self.select = {}, None
         self.feed(text)
 
     def handle_starttag(self, tag, attrs):
@@ -29,10 +31,9 @@ class Form(html.parser.HTMLParser):
             if a.get('type') not in ('checkbox', 'radio') or 'checked' in a:
                 self.fields[a['name']] = a.get('value', 'on' if a.get('type') in ('checkbox', 'radio') else '')
         elif tag == 'select':
-            self.select, self.options = a.get('name'), []
+            self.select, self.multiple = a.get('name'), 'multiple' in a
         elif tag == 'option' and self.select:
-            self.options.append(a.get('value', ''))
-            if 'selected' in a or self.select not in self.fields:
+            if 'selected' in a or (self.select not in self.fields and not self.multiple):
                 self.fields[self.select] = a.get('value', '')
 
     def handle_endtag(self, tag):
@@ -47,7 +48,7 @@ class Page:
         self.load(self.open(PAGE))
 
     def open(self, url, data=None):
-        body = urllib.parse.urlencode(data).encode() if data is not None else None
+        body = urllib.parse.urlencode(data, doseq=True).encode() if data is not None else None
         with self.opener.open(url, body) as response:
             self.headers = response.headers
             return response.read()
@@ -71,6 +72,10 @@ class Page:
             fields[PREFIX + button] = 'x'
         return self.load(self.open(PAGE, fields))
 
+    def click(self, image, set=None):
+        """Clicks an image button, which posts where it was clicked."""
+        return self.post(set=dict(set or {}, **{image + '.x': '1', image + '.y': '1'}))
+
     def grid(self):
         """The report grid's heading and rows, or None when no grid is shown."""
         m = re.search(r'<table[^>]*id="ctl00_MainContent_gview".*?</table>', self.text, re.S)
@@ -82,6 +87,11 @@ class Page:
     def roll_nos(self):
         grid = self.grid()
         return [row[0] for row in grid[1]] if grid else []
+
+    def options(self, name):
+        """A list's options as shown."""
+        m = re.search(r'<select[^>]*id="ctl00_MainContent_%s".*?</select>' % name, self.text, re.S)
+        return re.findall(r'<option[^>]*>([^<]*)</option>', m.group(0)) if m else None
 
     def value(self, name):
         return self.fields.get(PREFIX + name)
@@ -103,6 +113,15 @@ class Page:
         index, _, value, _ = [f for f in self.found(name) if f[3] == label][0]
         item = '%s$%s' % (name, index)
         return self.post(item, set={item: value} if on else None, clear=() if on else (item,))
+
+
+@pytest.fixture(autouse=True)
+def sample_data():
+    """Each test starts from the sample data."""
+    db = os.path.join(os.path.dirname(__file__), '..', 'db')
+    subprocess.run(['psql', '-h', '127.0.0.1', '-p', '5433', '-U', 'postgres', '-d', 'placement', '-q', '-v', 'ON_ERROR_STOP=1',
+                    '-c', 'drop schema public cascade; create schema public;',
+                    '-f', os.path.join(db, 'schema.sql'), '-f', os.path.join(db, 'sample.sql')], check=True, capture_output=True)
 
 
 @pytest.fixture
