@@ -1455,24 +1455,66 @@ public partial class Placement_Details : System.Web.UI.Page
 
     #region --------------------- export and print --------------------
 
+    /// <summary>
+    /// Sends the report grid as an Excel file named after the report name. An empty name sends
+    /// nothing: the rptprint group shows lblvalidation1, the div_report group the alert pop-up.
+    /// </summary>
+    private void export_excel(string reportname, bool rptprintgroup)
+    {
+        if (reportname.Trim().Length == 0)
+        {
+            if (rptprintgroup)
+            {
+                lblvalidation1.Text = "Please Enter Your Report Name";
+                lblvalidation1.Visible = true;
+            }
+            else
+                alert("Please Enter Your Report Name");
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportname.Trim() + ".xls\"");
+        using (System.IO.StringWriter sw = new System.IO.StringWriter())
+        using (HtmlTextWriter hw = new HtmlTextWriter(sw))
+        {
+            gview.RenderControl(hw);
+            Response.Write(sw.ToString());
+        }
+        Response.End();
+    }
+
+    /// <summary>
+    /// The grid is rendered on its own for the export, outside the page's form.
+    /// </summary>
+    public override void VerifyRenderingInServerForm(Control control)
+    {
+    }
+
     protected void btnExcelNew_Click(object sender, EventArgs e)
     {
+        export_excel(txtexcelname.Text, true);
     }
 
     protected void btnExcel_Click(object sender, EventArgs e)
     {
+        export_excel(txt_excelname.Text, false);
     }
 
     protected void txtexcelname_TextChanged(object sender, EventArgs e)
     {
+        lblvalidation1.Visible = false;
+        imgdiv2.Visible = false;
     }
 
     protected void btnprintmasterNew_Click(object sender, EventArgs e)
     {
+        Printmaster1.loadPrintMaster(lbl_collgname.Text, "Student Placement Details", gview);
     }
 
     protected void btn_printmaster_Click(object sender, EventArgs e)
     {
+        NEWPrintMater1.loadPrintMaster(lbl_collgname.Text, "Student Placement Details", gview);
     }
     #endregion
 }
