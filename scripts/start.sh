@@ -9,15 +9,17 @@ export MONO_IOMAP=all
 
 dotnet build "$root/src/Placement_Details.csproj" -nologo -v q
 
-# PostgreSQL will not run as root: its own cluster on port 5433, made and started as postgres.
+# PostgreSQL will not run as root: its own cluster on port 5433, made and started as postgres, its
+# data where the postgres user can reach it whoever owns this checkout.
 pgbin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
+pgdata=/var/tmp/placement-pgdata
 pg() { su postgres -s /bin/sh -c "$*"; }
-if [ ! -d "$run/pgdata" ]; then
-    install -d -o postgres "$run/pgdata"
-    pg "$pgbin/initdb -D '$run/pgdata' -A trust -U postgres" > "$run/initdb.log"
+if [ ! -d "$pgdata" ]; then
+    install -d -o postgres "$pgdata"
+    pg "$pgbin/initdb -D '$pgdata' -A trust -U postgres" > "$run/initdb.log"
 fi
-pg "$pgbin/pg_ctl -D '$run/pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$run/pgdata/postgres.log' -w status" > /dev/null \
-    || pg "$pgbin/pg_ctl -D '$run/pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$run/pgdata/postgres.log' -w start" > /dev/null
+pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w status" > /dev/null \
+    || pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w start" > /dev/null
 psql="psql -h 127.0.0.1 -p 5433 -U postgres -q -v ON_ERROR_STOP=1"
 $psql -d postgres -c "drop database if exists placement" -c "create database placement"
 $psql -d placement -f "$root/db/schema.sql" -f "$root/db/sample.sql" > /dev/null
