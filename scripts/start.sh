@@ -5,7 +5,6 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/.run
 mkdir -p "$run"
-export MONO_IOMAP=all
 
 dotnet build "$root/src/Placement_Details.csproj" -nologo -v q
 
@@ -13,7 +12,7 @@ dotnet build "$root/src/Placement_Details.csproj" -nologo -v q
 # data where the postgres user can reach it whoever owns this checkout.
 pgbin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
 pgdata=/var/tmp/placement-pgdata
-pg() { su postgres -s /bin/sh -c "$*"; }
+pg() { (cd / && su postgres -s /bin/sh -c "$*"); }
 if [ ! -d "$pgdata" ]; then
     install -d -o postgres "$pgdata"
     pg "$pgbin/initdb -D '$pgdata' -A trust -U postgres" > "$run/initdb.log"

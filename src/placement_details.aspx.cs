@@ -1082,6 +1082,18 @@ public partial class Placement_Details : System.Web.UI.Page
     }
 
     /// <summary>
+    /// The columns saved for a report type, in their saved order.
+    /// </summary>
+    private List<string[]> saved_columns(string type)
+    {
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
+        parameters.Add("@type", Convert.ToInt32("0" + type));
+        DataTable order = da.select_method("select column_order from placement_columnorder where report_type=@type", parameters, "Text").Tables[0];
+        string saved = order.Rows.Count > 0 ? Convert.ToString(order.Rows[0][0]) : "";
+        return saved.Split(',').Select(heading => reportcolumns.FirstOrDefault(c => c[0] == heading)).Where(c => c != null).ToList();
+    }
+
+    /// <summary>
     /// The semesters 1 to 8 of the arrear range, and the CGPA comparisons.
     /// </summary>
     public void bind_reportoptions()
@@ -1172,22 +1184,13 @@ public partial class Placement_Details : System.Web.UI.Page
         rptprint.Visible = false;
         div_report.Visible = false;
         lbl_norec.Visible = false;
-        Dictionary<string, object> parameters = new Dictionary<string, object>();
-        parameters.Add("@type", Convert.ToInt32("0" + ddl_colord.SelectedValue));
-        DataTable order = da.select_method("select column_order from placement_columnorder where report_type=@type", parameters, "Text").Tables[0];
-        List<string> columns = new List<string>();
-        foreach (string heading in (order.Rows.Count > 0 ? Convert.ToString(order.Rows[0][0]) : "").Split(','))
-        {
-            string[] column = reportcolumns.FirstOrDefault(c => c[0] == heading);
-            if (column != null)
-                columns.Add(column_sql(column));
-        }
+        List<string> columns = saved_columns(ddl_colord.SelectedValue).Select(column_sql).ToList();
         if (columns.Count == 0)
         {
             alert("Please Set The Column Order For This Report Type");
             return;
         }
-        parameters.Clear();
+        Dictionary<string, object> parameters = new Dictionary<string, object>();
         List<string> where = new List<string>();
         where.Add("r.college_code=@college");
         parameters.Add("@college", ddlcollege.SelectedValue);
@@ -1302,14 +1305,8 @@ public partial class Placement_Details : System.Web.UI.Page
     private void load_columnorder()
     {
         lb_column1.Items.Clear();
-        Dictionary<string, object> parameters = new Dictionary<string, object>();
-        parameters.Add("@type", Convert.ToInt32("0" + ddl_coltypeadd.SelectedValue));
-        DataTable order = da.select_method("select column_order from placement_columnorder where report_type=@type", parameters, "Text").Tables[0];
-        foreach (string heading in (order.Rows.Count > 0 ? Convert.ToString(order.Rows[0][0]) : "").Split(','))
-        {
-            if (reportcolumns.Any(c => c[0] == heading))
-                lb_column1.Items.Add(heading);
-        }
+        foreach (string[] column in saved_columns(ddl_coltypeadd.SelectedValue))
+            lb_column1.Items.Add(column[0]);
         fill_selectcolumn();
     }
 
