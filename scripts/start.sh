@@ -19,12 +19,14 @@ if [ ! -d "$pgdata" ]; then
 fi
 pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w status" > /dev/null \
     || pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w start" > /dev/null
+# A running fastcgi-mono-server4 holds connections to the database: it stops first, and starts
+# again below with the new bin/ and web.config.
+if [ -f "$run/fastcgi.pid" ]; then kill "$(cat "$run/fastcgi.pid")" 2> /dev/null || true; sleep 1; fi
 psql="psql -h 127.0.0.1 -p 5433 -U postgres -q -v ON_ERROR_STOP=1"
 $psql -d postgres -c "drop database if exists placement" -c "create database placement"
 $psql -d placement -f "$root/db/schema.sql" -f "$root/db/sample.sql" > /dev/null
 
-# fastcgi-mono-server4 serves web/; restarted so it loads the new bin/ and web.config.
-if [ -f "$run/fastcgi.pid" ]; then kill "$(cat "$run/fastcgi.pid")" 2> /dev/null || true; sleep 1; fi
+# fastcgi-mono-server4 serves web/.
 nohup fastcgi-mono-server4 /applications=/:"$root/web" /socket=tcp:127.0.0.1:9000 > "$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 
