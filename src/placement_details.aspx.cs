@@ -596,38 +596,40 @@ public partial class Placement_Details : System.Web.UI.Page
     /// The personal filters list the master values of their criteria, shown by MasterValue and keyed
     /// by MasterCode, as the four lists above do.
     /// </summary>
+    private const string mastervalues = "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode";
+
     public void bind_masters()
     {
-        bind_list(cbl_mode, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Mode");
-        bind_list(cbl_seat, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-SeatType");
-        bind_list(cbl_type, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Type");
-        bind_list(cbl_religion, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Religion");
-        bind_list(cbl_studtype, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-StudentType");
-        bind_list(cbl_comm, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Community");
-        bind_list(cbl_residency, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Residency");
-        bind_list(cbl_BoardUniv, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Board");
-        bind_list(cbl_state, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-State");
-        bind_list(cbl_reason, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Reason");
-        bind_list(cbl_transport, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Transport");
-        bind_list(cblQuota, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Quota");
-        bind_list(cbl_allotcomm, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-Community");
-        bind_list(cbl_typename, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-TypeName");
-        bind_list(cbl_typesize, "select MasterValue, MasterCode from CO_MasterValues where MasterCriteria=@value order by MasterCode", "Placement-TypeSize");
+        bind_list(cbl_mode, mastervalues, "Placement-Mode");
+        bind_list(cbl_seat, mastervalues, "Placement-SeatType");
+        bind_list(cbl_type, mastervalues, "Placement-Type");
+        bind_list(cbl_religion, mastervalues, "Placement-Religion");
+        bind_list(cbl_studtype, mastervalues, "Placement-StudentType");
+        bind_list(cbl_comm, mastervalues, "Placement-Community");
+        bind_list(cbl_residency, mastervalues, "Placement-Residency");
+        bind_list(cbl_BoardUniv, mastervalues, "Placement-Board");
+        bind_list(cbl_state, mastervalues, "Placement-State");
+        bind_list(cbl_reason, mastervalues, "Placement-Reason");
+        bind_list(cbl_transport, mastervalues, "Placement-Transport");
+        bind_list(cblQuota, mastervalues, "Placement-Quota");
+        bind_list(cbl_allotcomm, mastervalues, "Placement-Community");
+        bind_list(cbl_typename, mastervalues, "Placement-TypeName");
+        bind_list(cbl_typesize, mastervalues, "Placement-TypeSize");
     }
 
     /// <summary>
     /// Fills a list from a query with one parameter, @value: its first column is the text shown and
     /// its second the value kept.
     /// </summary>
-    private void bind_list(CheckBoxList cbl, string sql, object value)
+    private void bind_list(ListControl list, string sql, object value)
     {
         Dictionary<string, object> parameters = new Dictionary<string, object>();
         parameters.Add("@value", value);
-        DataTable list = da.select_method(sql, parameters, "Text").Tables[0];
-        cbl.DataSource = list;
-        cbl.DataTextField = list.Columns[0].ColumnName;
-        cbl.DataValueField = list.Columns[1].ColumnName;
-        cbl.DataBind();
+        DataTable rows = da.select_method(sql, parameters, "Text").Tables[0];
+        list.DataSource = rows;
+        list.DataTextField = rows.Columns[0].ColumnName;
+        list.DataValueField = rows.Columns[1].ColumnName;
+        list.DataBind();
     }
     #endregion
 
@@ -1286,16 +1288,8 @@ public partial class Placement_Details : System.Web.UI.Page
     /// </summary>
     public void bind_reporttypes()
     {
-        Dictionary<string, object> parameters = new Dictionary<string, object>();
-        parameters.Add("@criteria", "Placement-ReportType");
-        DataSet types = da.select_method("select MasterCode, MasterValue from CO_MasterValues where MasterCriteria=@criteria order by MasterCode", parameters, "Text");
-        foreach (DropDownList ddl in new[] { ddl_colord, ddl_coltypeadd })
-        {
-            ddl.DataSource = types;
-            ddl.DataTextField = "MasterValue";
-            ddl.DataValueField = "MasterCode";
-            ddl.DataBind();
-        }
+        bind_list(ddl_colord, mastervalues, "Placement-ReportType");
+        bind_list(ddl_coltypeadd, mastervalues, "Placement-ReportType");
     }
 
     /// <summary>
