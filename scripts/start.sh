@@ -17,7 +17,7 @@ if [ ! -d "$pgdata" ]; then
     install -d -o postgres "$pgdata"
     pg "$pgbin/initdb -D '$pgdata' -A trust -U postgres" > "$run/initdb.log"
 fi
-pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w status" > /dev/null \
+pg "$pgbin/pg_ctl -D '$pgdata' status" > /dev/null \
     || pg "$pgbin/pg_ctl -D '$pgdata' -o '-p 5433 -k /tmp -c listen_addresses=127.0.0.1' -l '$pgdata/postgres.log' -w start" > /dev/null
 # A running fastcgi-mono-server4 holds connections to the database: it stops first, and starts
 # again below with the new bin/ and web.config.

@@ -82,7 +82,7 @@ class Page:
         if not m:
             return None
         rows = [re.findall(r'<t[hd][^>]*>(.*?)</t[hd]>', row, re.S) for row in re.findall(r'<tr[^>]*>(.*?)</tr>', m.group(0), re.S)]
-        return rows[0], [row for row in rows[1:]]
+        return rows[0], rows[1:]
 
     def roll_nos(self):
         grid = self.grid()
