@@ -108,8 +108,8 @@ public partial class Placement_Details : System.Web.UI.Page
             DataSet ds = da.select_method_wo_parameter(std_rcd, "Text");
             std_year = Convert.ToString(ds.Tables[0].Rows[0][1]);
             std_dept = Convert.ToString(ds.Tables[0].Rows[0][2]);
-            hiddenbatch_year.Value = Convert.ToString(std_year);
-            hiddenbranch.Value = Convert.ToString(std_dept);
+            hiddenbatch_year.Value = std_year;
+            hiddenbranch.Value = std_dept;
             // The acronym found here becomes the Edu_Level filter for the degree queries that
             // follow.
             string seld = "select acronym from ndegree where degree_code='" + sqlsafe(std_year) + "'";
@@ -125,7 +125,7 @@ public partial class Placement_Details : System.Web.UI.Page
                     txt_dept.Text = Convert.ToString(degrees.Tables[0].Rows[0]["Course_Name"]);
                     txt_sem.Text = Convert.ToString(degrees.Tables[0].Rows[0]["Dept_acronym"]);
                     hiddendegree_code.Value = Convert.ToString(degrees.Tables[0].Rows[0]["course_id"]);
-                    hiddenbranch_code.Value = Convert.ToString(std_dept);
+                    hiddenbranch_code.Value = std_dept;
                 }
                 else
                 {
@@ -136,7 +136,7 @@ public partial class Placement_Details : System.Web.UI.Page
                         txt_dept.Text = Convert.ToString(degrees1.Tables[0].Rows[0]["Course_Name"]);
                         txt_sem.Text = Convert.ToString(degrees1.Tables[0].Rows[0]["Dept_acronym"]);
                         hiddendegree_code.Value = Convert.ToString(degrees1.Tables[0].Rows[0]["course_id"]);
-                        hiddenbranch_code.Value = Convert.ToString(std_dept);
+                        hiddenbranch_code.Value = std_dept;
                     }
 
                 }
