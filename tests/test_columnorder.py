@@ -1,4 +1,4 @@
-"""Job 7: the column order pop-up and the report types."""
+"""The column order pop-up and the report types."""
 
 
 def test_add_type_move_columns_save_and_reopen(page):

@@ -1,4 +1,4 @@
-"""Jobs 8 and 9: Export to Excel and Print, after a report."""
+"""Export to Excel and Print, after a report."""
 import re
 
 

@@ -1,4 +1,4 @@
-"""Jobs 1, 2 and 6: the page opens signed in, the filters work, Discontinued shows the reason filter."""
+"""The page opens signed in, the filters work, Discontinued shows the reason filter."""
 from conftest import Page
 
 

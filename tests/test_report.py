@@ -1,4 +1,4 @@
-"""Jobs 3, 4, 5 and 6: Go runs the report with the saved columns, arrears, CGPA range and status."""
+"""Go runs the report with the saved columns, arrears, CGPA range and status."""
 
 
 def test_report_with_saved_columns_and_filters(page):
